@@ -19,20 +19,29 @@ namespace PowerUp3
 			
 		}	
 		/// <summary>
-		/// Always returns an empty string and sets idx to zero, whatever Filename holds.
+		/// Splits an icon location such as "shell32.dll,3" into the file name, which it returns, and the
+		/// icon index, which it sets in idx. Without an index it returns Filename as it is, with idx zero.
 		/// </summary>
 		public static string SeparateFileAndIndex(string Filename,out int idx){
+			int comma = Filename.LastIndexOf(',');
+			if (comma >= 0 && int.TryParse(Filename.Substring(comma + 1), out idx))
+				return Filename.Substring(0, comma);
 			idx = 0;
-			return "";
+			return Filename;
 		}
 
 		/// <summary>
-		/// Always returns null with idx set to zero, so callers must handle a missing icon.
+		/// Returns the icon of the file that Filename names, in the image of the asked size where the file
+		/// holds one, with idx set by SeparateFileAndIndex. Returns null where the file does not exist, so
+		/// callers must handle a missing icon.
 		/// </summary>
 		public static Icon IconFromFile(string Filename,IconSize Size,out int idx)
 		{
-			idx = 0;
-			return null;
+			string file = SeparateFileAndIndex(Filename, out idx);
+			if (!System.IO.File.Exists(file))
+				return null;
+			int px = Size == IconSize.Small ? 16 : 32;
+			return new Icon(file, px, px);
 		}		
 				
 
