@@ -31,8 +31,9 @@ namespace PowerUp3
 		}
 
 		/// <summary>
-		/// Returns the icon of the file that Filename names, in the image of the asked size where the file
-		/// holds one, with idx set by SeparateFileAndIndex. Returns null where the file does not exist, so
+		/// Returns the icon of the file that Filename names (for a file that is no .ico, such as a module, the
+		/// icon associated with it), in the image of the asked size where it holds one, with idx set by
+		/// SeparateFileAndIndex. Returns null where the file does not exist, so
 		/// callers must handle a missing icon.
 		/// </summary>
 		public static Icon IconFromFile(string Filename,IconSize Size,out int idx)
@@ -41,6 +42,8 @@ namespace PowerUp3
 			if (!System.IO.File.Exists(file))
 				return null;
 			int px = Size == IconSize.Small ? 16 : 32;
+			if (!file.EndsWith(".ico", System.StringComparison.OrdinalIgnoreCase))
+				return new Icon(Icon.ExtractAssociatedIcon(file), px, px);
 			return new Icon(file, px, px);
 		}		
 				

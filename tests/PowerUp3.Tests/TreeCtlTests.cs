@@ -32,6 +32,10 @@ public class TreeCtlTests
 
 		Assert.Null(TreeCtl.IconFromFile(path + ",4", IconSize.Small, out idx));
 		Assert.Equal(4, idx);
+
+		using (Icon module = TreeCtl.IconFromFile(typeof(TreeCtl).Assembly.Location + ",2", IconSize.Large, out idx))
+			Assert.NotNull(module);
+		Assert.Equal(2, idx);
 	}
 
 	// An icon file with one blank 32-bit image of each given size.
