@@ -43,7 +43,8 @@ namespace PowerUp3
 				return null;
 			int px = Size == IconSize.Small ? 16 : 32;
 			if (!file.EndsWith(".ico", System.StringComparison.OrdinalIgnoreCase))
-				return new Icon(Icon.ExtractAssociatedIcon(file), px, px);
+				using (Icon associated = Icon.ExtractAssociatedIcon(file))
+					return new Icon(associated, px, px);
 			return new Icon(file, px, px);
 		}		
 				
